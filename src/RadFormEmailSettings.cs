@@ -31,7 +31,8 @@ namespace SMART
 
         private void radButtonSave_Click(object sender, EventArgs e)
         {
-            Close();
+            // Only Save closes with OK, which tells the Options dialog to take the edits.
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
     }
 }

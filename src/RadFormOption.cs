@@ -60,8 +60,11 @@ namespace SMART
         private void radButtonEmailSettings_Click(object sender, EventArgs e)
         {
             RadFormEmailSettings f = new RadFormEmailSettings();
-            // The fields are read after the dialog closes, whichever way it was closed.
-            f.ShowDialog();
+            // The fields are read only when the dialog was closed with Save.
+            if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+            {
+                return;
+            }
             sc.SMTP = f.radTextBoxSMTP.Text;
             sc.Receipients = f.radTextBoxReceipients.Text;
             sc.Sender = f.radTextBoxSender.Text;
