@@ -33,8 +33,7 @@ namespace SMART.Tests
         public void AnUnhealthyDriveIsLoggedMailedAndShown()
         {
             Prepare(true, true);
-            var main = new RadFormMain();
-            main.Show();
+            RadFormMain main = Open<RadFormMain>();
 
             var logged = XElement.Load("eventLog.xml").Elements("HddModel")
                 .Select(m => (string)m.Attribute("Model") + ": " + (string)m.Element("Event").Attribute("Description"));
@@ -57,7 +56,7 @@ namespace SMART.Tests
         public void NothingIsLoggedOrSentWhenBothAreOff()
         {
             Prepare(false, false);
-            new RadFormMain().Show();
+            Open<RadFormMain>();
 
             Assert.Empty(XElement.Load("eventLog.xml").Elements());
             Assert.Equal(0, server.ReceivedEmailCount);

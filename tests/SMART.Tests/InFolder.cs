@@ -39,6 +39,14 @@ namespace SMART.Tests
             Directory.Delete(folder, true);
         }
 
+        /// <summary>Opens a window of the program, which loads it.</summary>
+        protected static T Open<T>() where T : Form, new()
+        {
+            var form = new T();
+            form.Show();
+            return form;
+        }
+
         /// <summary>Runs act on the next dialog of type T once it shows, as a person would use it.</summary>
         protected static void WhenShown<T>(Action<T> act) where T : Form
         {

@@ -8,17 +8,10 @@ namespace SMART.Tests
 {
     public class MainWindowTests : InFolder
     {
-        private static RadFormMain OpenMain()
-        {
-            var main = new RadFormMain();
-            main.Show();
-            return main;
-        }
-
         [Fact]
         public void EachPollRecordsEveryDrivesTemperature()
         {
-            RadFormMain main = OpenMain();
+            RadFormMain main = Open<RadFormMain>();
             main.Poll();
 
             var models = XElement.Load("temperature.xml").Elements("HddModel").ToList();
@@ -49,7 +42,7 @@ namespace SMART.Tests
             SettingsClass sc = Helper.LoadSettings();
             sc.PollTimeValue = 5;
             Helper.SaveSettings(sc);
-            RadFormMain main = OpenMain();
+            RadFormMain main = Open<RadFormMain>();
             Assert.Equal(5 * 60 * 1000, main.timerPoll.Interval);
             Assert.True(main.timerPoll.Enabled);
 

@@ -12,17 +12,10 @@ namespace SMART.Tests
             return (string)Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").GetValue("Smart");
         }
 
-        private static RadFormOption OpenOptions()
-        {
-            var options = new RadFormOption();
-            options.Show();
-            return options;
-        }
-
         [Fact]
         public void SaveWritesTheEditsAndSetsOrRemovesTheRunKey()
         {
-            RadFormOption options = OpenOptions();
+            RadFormOption options = Open<RadFormOption>();
             var poll = (RadCheckBox)options.Controls["radCheckBoxPollDrive"];
             var spin = (RadSpinEditor)options.Controls["radSpinEditor1"];
             var unit = (RadComboBox)options.Controls["radComboBoxTime"];
@@ -47,7 +40,7 @@ namespace SMART.Tests
             Assert.Equal("False", (string)settings.Element("EventLog").Attribute("Enabled"));
             Assert.Equal(System.Windows.Forms.Application.ExecutablePath, RunValue());
 
-            options = OpenOptions();
+            options = Open<RadFormOption>();
             Assert.Equal("Hours", ((RadComboBox)options.Controls["radComboBoxTime"]).Text);
             ((RadCheckBox)options.Controls["radCheckBoxStartupMonitoring"]).Checked = false;
             ((RadButton)options.Controls["radButtonSave"]).PerformClick();
@@ -58,7 +51,7 @@ namespace SMART.Tests
         private static string EditMail(string smtp, string button)
         {
             string shown = null;
-            RadFormOption options = OpenOptions();
+            RadFormOption options = Open<RadFormOption>();
             ((RadCheckBox)options.Controls["radCheckBoxEmail"]).Checked = true;
             WhenShown<RadFormEmailSettings>(mail =>
             {
