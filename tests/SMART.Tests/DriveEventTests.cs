@@ -45,11 +45,11 @@ namespace SMART.Tests
             Assert.Equal("Health status: Unhealthy", events.Rows.Cast<DataGridViewRow>().Single().Cells["Description"].Value);
 
             Assert.Equal(3, server.ReceivedEmailCount);
-            SmtpMessage message = server.ReceivedEmail[1];
+            // The server may list the messages out of order, so the one for drive 2 is found by its body.
+            SmtpMessage message = server.ReceivedEmail.Single(m => m.MessageParts[0].BodyData.Contains("Drive 2: Health status: Unhealthy"));
             Assert.Equal("smart@example.org", message.FromAddress.Address);
             Assert.Equal("admin@example.org", message.ToAddresses.Single().Address);
             Assert.Equal("Drive event", message.Subject);
-            Assert.Contains("Drive 2: Health status: Unhealthy", message.MessageParts[0].BodyData);
         }
 
         [Fact]
