@@ -212,17 +212,18 @@ namespace SMART
     public static void SetWindowsStartup(string _path,Boolean _enable)
     {
       string rootName="SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run";
-      Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(rootName,true);
-
-      if (_enable)
+      using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(rootName,true))
       {
-        key.SetValue("Smart", _path);
-      }
-      else
-      {
-        // With false as the second argument, removing a value that is not there does not throw, so
-        // disabling twice is harmless.
-        key.DeleteValue("Smart",false);
+        if (_enable)
+        {
+          key.SetValue("Smart", _path);
+        }
+        else
+        {
+          // With false as the second argument, removing a value that is not there does not throw, so
+          // disabling twice is harmless.
+          key.DeleteValue("Smart",false);
+        }
       }
     }
   }

@@ -23,7 +23,7 @@ namespace SMART
                 /*Remove per-user installation*/
                 Process.Start(new ProcessStartInfo{
                     FileName= Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\MsiExec.exe ",
-                    Arguments = "/I{D4C815BC-DDF5-4732-AE70-83A7936EEBAF}"});
+                    Arguments = "/X{D4C815BC-DDF5-4732-AE70-83A7936EEBAF}"});
                 System.Windows.Forms.Application.Exit();
                 return;
             }

@@ -117,7 +117,10 @@ namespace SMART
 
         private void radButtonOptions_Click(object sender, EventArgs e)
         {
-            new RadFormOption().ShowDialog();
+            using (var options = new RadFormOption())
+            {
+                options.ShowDialog();
+            }
             // The saved settings are read again, so the timer follows them.
             ApplySettings();
         }

@@ -59,21 +59,25 @@ namespace SMART
 
         private void radButtonEmailSettings_Click(object sender, EventArgs e)
         {
-            RadFormEmailSettings f = new RadFormEmailSettings();
-            // The fields are read only when the dialog was closed with Save.
-            if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+            using (RadFormEmailSettings f = new RadFormEmailSettings())
             {
-                return;
+                // The fields are read only when the dialog was closed with Save.
+                if (f.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                {
+                    return;
+                }
+                sc.SMTP = f.radTextBoxSMTP.Text;
+                sc.Receipients = f.radTextBoxReceipients.Text;
+                sc.Sender = f.radTextBoxSender.Text;
+                sc.Subject = f.radTextBoxSubject.Text;
+                // An empty or non-numeric port keeps the stored one.
+                int port;
+                sc.Port = int.TryParse(f.radTextBoxPort.Text, out port) ? port : sc.Port;
+                sc.AuthenticationEnabled = f.radCheckBoxAuth.Checked;
+                sc.SSLEnabled = f.radCheckBoxSSL.Checked;
+                sc.Username = f.radTextBoxUsername.Text;
+                sc.Password = f.radTextBoxPassword.Text;
             }
-            sc.SMTP = f.radTextBoxSMTP.Text;
-            sc.Receipients = f.radTextBoxReceipients.Text;
-            sc.Sender = f.radTextBoxSender.Text;
-            sc.Subject = f.radTextBoxSubject.Text;
-            sc.Port = int.Parse(f.radTextBoxPort.Text);
-            sc.AuthenticationEnabled = f.radCheckBoxAuth.Checked;
-            sc.SSLEnabled = f.radCheckBoxSSL.Checked;
-            sc.Username = f.radTextBoxUsername.Text;
-            sc.Password = f.radTextBoxPassword.Text;
         }
 
         private void radButtonSave_Click(object sender, EventArgs e)

@@ -47,8 +47,8 @@ namespace SMART.Tests
             Assert.Null(RunValue());
         }
 
-        /// <summary>Edits the mail server in Email Settings, leaves by the button named, and saves Options.</summary>
-        private static string EditMail(string smtp, string button)
+        /// <summary>Edits the mail server and port in Email Settings, leaves by the button named, and saves Options.</summary>
+        private static string EditMail(string smtp, string port, string button)
         {
             string shown = null;
             RadFormOption options = Open<RadFormOption>();
@@ -57,7 +57,7 @@ namespace SMART.Tests
             {
                 shown = mail.radTextBoxSMTP.Text;
                 mail.radTextBoxSMTP.Text = smtp;
-                mail.radTextBoxPort.Text = "2525";
+                mail.radTextBoxPort.Text = port;
                 ((RadButton)mail.Controls[button]).PerformClick();
             });
             ((RadButton)options.Controls["radButtonEmailSettings"]).PerformClick();
@@ -68,12 +68,17 @@ namespace SMART.Tests
         [Fact]
         public void EmailSettingsSaveCarriesTheEditsAndCloseDropsThem()
         {
-            Assert.Equal("", EditMail("smtp.example.org", "radButtonSave"));
+            Assert.Equal("", EditMail("smtp.example.org", "2525", "radButtonSave"));
             XElement email = XElement.Load("settings.xml").Element("Email");
             Assert.Equal(new[] { "True", "smtp.example.org", "2525" }, new[] { (string)email.Attribute("Enabled"), (string)email.Attribute("SMTP"), (string)email.Attribute("Port") });
 
-            Assert.Equal("smtp.example.org", EditMail("dropped.example.org", "radButtonClose"));
+            Assert.Equal("smtp.example.org", EditMail("dropped.example.org", "2525", "radButtonClose"));
             Assert.Equal("smtp.example.org", (string)XElement.Load("settings.xml").Element("Email").Attribute("SMTP"));
+
+            // An empty port keeps the stored one and the other edits are still saved.
+            EditMail("smtp2.example.org", "", "radButtonSave");
+            email = XElement.Load("settings.xml").Element("Email");
+            Assert.Equal(new[] { "smtp2.example.org", "2525" }, new[] { (string)email.Attribute("SMTP"), (string)email.Attribute("Port") });
         }
     }
 }
