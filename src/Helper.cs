@@ -62,10 +62,10 @@ namespace SMART
       // below; a missing attribute throws a null reference and a malformed bool or int throws a
       // format error.
       System.Xml.Linq.XElement xDoc = System.Xml.Linq.XElement.Load("settings.xml");
-      var tmp =FindElement(xDoc,"PollDrive");
-      sc.PollEnabled=   bool.Parse(tmp.Attribute("Enabled").Value);
-      sc.PollTimeValue= int.Parse(tmp.Attribute("Value").Value);
-      sc.Unit= int.Parse(tmp.Attribute("Unit").Value);
+      var pollDrive =FindElement(xDoc,"PollDrive");
+      sc.PollEnabled=   bool.Parse(pollDrive.Attribute("Enabled").Value);
+      sc.PollTimeValue= int.Parse(pollDrive.Attribute("Value").Value);
+      sc.Unit= int.Parse(pollDrive.Attribute("Unit").Value);
 
       var monitor = FindElement(xDoc,"Monitoring");
       sc.MonitoringEnabled = bool.Parse(monitor.Attribute("Enabled").Value);
@@ -96,24 +96,22 @@ namespace SMART
     {
       // Single throws when the element is absent or repeated, so settings.xml must hold exactly
       // one of each named section.
-      var emailctrl =
+      return
              (from p in doc.Elements()
               where p.Name == _name
               select p
-              ).Single(); ;
-
-      return emailctrl;
+              ).Single();
     }
     public static void SaveSettings(SettingsClass sc)
     {
       // Only existing attributes are overwritten, so the file's layout must already match what
       // LoadSettings expects.
       System.Xml.Linq.XElement xDoc = System.Xml.Linq.XElement.Load("settings.xml");
-      var tmp = FindElement(xDoc, "PollDrive");
+      var pollDrive = FindElement(xDoc, "PollDrive");
       // bool.ToString writes "True" or "False", which bool.Parse reads back on load.
-      tmp.Attribute("Enabled").Value = sc.PollEnabled.ToString();
-      tmp.Attribute("Value").Value = sc.PollTimeValue.ToString();
-      tmp.Attribute("Unit").Value = sc.Unit.ToString();
+      pollDrive.Attribute("Enabled").Value = sc.PollEnabled.ToString();
+      pollDrive.Attribute("Value").Value = sc.PollTimeValue.ToString();
+      pollDrive.Attribute("Unit").Value = sc.Unit.ToString();
 
       var monitor = FindElement(xDoc,"Monitoring");
       monitor.Attribute("Enabled").Value = sc.MonitoringEnabled.ToString();
@@ -166,8 +164,8 @@ namespace SMART
       if (hdd == 0)
       {
         System.Xml.Linq.XElement newHddEl = new System.Xml.Linq.XElement("HddModel", new System.Xml.Linq.XAttribute("Model", _hddModel));
-        System.Xml.Linq.XElement newTempEl = new System.Xml.Linq.XElement("Event", new System.Xml.Linq.XAttribute("TimeStamp", DateTime.Now.ToString()), new System.Xml.Linq.XAttribute("Description", _description));
-        newHddEl.Add(newTempEl);
+        System.Xml.Linq.XElement newEventEl = new System.Xml.Linq.XElement("Event", new System.Xml.Linq.XAttribute("TimeStamp", DateTime.Now.ToString()), new System.Xml.Linq.XAttribute("Description", _description));
+        newHddEl.Add(newEventEl);
         xDoc.Add(newHddEl);
       }
       else
@@ -177,8 +175,8 @@ namespace SMART
              where p.Attribute("Model").Value == _hddModel && p.Name == "HddModel"
              select p
             ).Single();
-        System.Xml.Linq.XElement newTempEl = new System.Xml.Linq.XElement("Event", new System.Xml.Linq.XAttribute("TimeStamp", DateTime.Now.ToString()), new System.Xml.Linq.XAttribute("Description", _description));
-        Model.Add(newTempEl);
+        System.Xml.Linq.XElement newEventEl = new System.Xml.Linq.XElement("Event", new System.Xml.Linq.XAttribute("TimeStamp", DateTime.Now.ToString()), new System.Xml.Linq.XAttribute("Description", _description));
+        Model.Add(newEventEl);
       }
       xDoc.Save("eventLog.xml");
     }

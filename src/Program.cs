@@ -59,8 +59,7 @@ namespace SMART
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             // settings.xml, temperature.xml and eventLog.xml are kept beside SMART.exe, wherever it is started from.
             Environment.CurrentDirectory = System.Windows.Forms.Application.StartupPath;
-            var window = new RadFormMain();
-            System.Windows.Forms.Application.Run(window); //Run the main app
+            System.Windows.Forms.Application.Run(new RadFormMain()); //Run the main app
             // Keeps the mutex reachable until the form closes; if it were collected earlier, its
             // ownership could be released and a second copy could start.
             GC.KeepAlive(mutex);
